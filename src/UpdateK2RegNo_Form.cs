@@ -12,7 +12,6 @@ using SolvoRio.BRINENOPortSys.Export;
 using SolvoRio.Library_Resources;
 using SolvoRio.BRINENOPortSys.RefTable_ApplClass;
 using System.Linq;
-using DevExpress.XtraGrid.Design;
 
 namespace SolvoRio.BRINENOPortSys.Export
 {

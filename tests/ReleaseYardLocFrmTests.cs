@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using SolvoRio.BRINENOPortSys.Export;
+using Xunit;
+
+namespace Export.Tests
+{
+    public class ReleaseYardLocFrmTests
+    {
+        private static ReleaseYardLocFrm Filtered()
+        {
+            Ui.Seed();
+            var form = Ui.Show<ReleaseYardLocFrm>();
+            Ui.PickShipCall(form, "butSCNno", "S1");
+            Ui.Get<SimpleButton>(form, "btnFilter").PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void Picking_a_ship_call_fills_the_header()
+        {
+            Ui.Seed();
+            var form = Ui.Show<ReleaseYardLocFrm>();
+            // Closing the lookup without a choice keeps the header as it was.
+            Ui.PickShipCall(form, "butSCNno", null);
+            Assert.Equal("", Ui.Get<TextEdit>(form, "hdrVessel").Text);
+            Ui.PickShipCall(form, "butSCNno", "S1");
+
+            Assert.Equal("OCEAN STAR", Ui.Get<TextEdit>(form, "hdrVessel").Text);
+            Assert.Equal("V1", Ui.Get<TextEdit>(form, "hdrVoyage").Text);
+            Assert.Equal("20/12/2026", Ui.Get<TextEdit>(form, "hdrETA").Text);
+            Assert.Equal("22/12/2026", Ui.Get<TextEdit>(form, "hdrETD").Text);
+            Assert.Equal("S1", Ui.Get<ButtonEdit>(form, "butSCNno").EditValue.ToString());
+            form.Close();
+        }
+
+        [Fact]
+        public void Filter_lists_the_ship_calls_containers_not_loaded()
+        {
+            var form = Filtered();
+            var grid = Ui.Get<GridControl>(form, "dbGrid");
+
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal("C1", grid.Rows[0].Cells[0].Value);
+            Assert.Equal("C2", grid.Rows[1].Cells[0].Value);
+            Assert.False(grid.Columns[5].ReadOnly);
+            form.Close();
+        }
+
+        [Fact]
+        public void Update_inserts_then_updates_release_records_and_frees_the_slots()
+        {
+            var form = Filtered();
+            var update = Ui.Get<SimpleButton>(form, "btnUpdate");
+
+            Assert.Equal(new[] { "Data Succesfully Save!" }, Ui.Run(update.PerformClick));
+            Assert.Equal(DateTime.Today, ((DateTime)Ui.Scalar("SELECT release_date FROM ReleaseYardContainer WHERE containerno = 'C2'")).Date);
+            Assert.Matches("^[0-2][0-9]:[0-5][0-9]$", (string)Ui.Scalar("SELECT release_time FROM ReleaseYardContainer WHERE containerno = 'C1'"));
+            Assert.Equal("A1||||0|0", Ui.Scalar("SELECT CONCAT_WS('|', location, containerno, scn, bookref, size, booking) FROM locationCY WHERE location = 'A1'"));
+
+            var grid = Ui.Get<GridControl>(form, "dbGrid");
+            Ui.Type(grid, 0, "date", "25/12/2026");
+            Ui.Type(grid, 0, "time", "09:30");
+            var messages = Ui.Run(update.PerformClick);
+
+            // C2 has no date or time: its error is shown and it is skipped.
+            Assert.Equal(2, messages.Count);
+            Assert.Equal("Data Succesfully Save!", messages[1]);
+            Assert.Equal("2026-12-25 09:30", Ui.Scalar("SELECT CONCAT(DATE_FORMAT(release_date, '%Y-%m-%d'), ' ', release_time) FROM ReleaseYardContainer WHERE containerno = 'C1'"));
+            Assert.Equal(DateTime.Today, ((DateTime)Ui.Scalar("SELECT release_date FROM ReleaseYardContainer WHERE containerno = 'C2'")).Date);
+            Assert.Equal(2L, Ui.Scalar("SELECT COUNT(*) FROM ReleaseYardContainer"));
+            form.Close();
+        }
+    }
+}
