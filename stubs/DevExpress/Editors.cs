@@ -14,7 +14,13 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button { }
 
-    public class LabelControl : Label { }
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
+    }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
