@@ -35,8 +35,8 @@ namespace Export.Tests
         }
 
         /// <summary>
-        /// Runs the action; each dialog it opens goes to answer, and each message box is read and
-        /// closed. Returns the messages' texts.
+        /// Runs the action; each dialog it opens goes to answer, and each message box (under Mono a
+        /// Form holding its text in msgbox_text) is read and closed. Returns the messages' texts.
         /// </summary>
         public static List<string> Run(Action action, Action<Form> answer = null)
         {
@@ -87,7 +87,7 @@ namespace Export.Tests
         public static void PickShipCall(Form screen, string buttonEdit, string code)
         {
             Control editor = Get<Control>(screen, buttonEdit);
-            Run(() => ((Button)editor.Controls.OfType<Button>().Single()).PerformClick(), lookup =>
+            Run(() => editor.Controls.OfType<Button>().Single().PerformClick(), lookup =>
             {
                 if (code == null)
                 {
