@@ -225,6 +225,10 @@ namespace SolvoRio.BRINENOPortSys.Export
             int rowCount = 0;
             DataRow[] dr;
 
+            // Before Filter there is no ExportItem table and nothing to save.
+            if (!DBDataSet.Tables.Contains("ExportItem"))
+                return;
+
             // Select() takes an array snapshot of the rows, so the loop walks a fixed set of rows
             // by index.
             rowCount = DBDataSet.Tables["ExportItem"].Rows.Count;
@@ -250,11 +254,12 @@ namespace SolvoRio.BRINENOPortSys.Export
 
             try
             {
-                RecordChecking(dr);
+                blnIsConnect = RecordChecking(dr);
             }
             catch
             {
                 MessageBox.Show("There's an error while saving, please try again later!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                blnIsConnect = false;
             }
 
             return blnIsConnect;
@@ -315,10 +320,13 @@ namespace SolvoRio.BRINENOPortSys.Export
                 results_item.contType = dr["contType"].ToString();
                 results_item.contStatus = dr["contStatus"].ToString();
                 results_item.cylocation = dr["cylocation"].ToString();
-                // Updated records take the date and time the user entered in the grid. Only hours
-                // and minutes of the time survive, for example 09:30.
-                results_item.release_date = Convert.ToDateTime(dr["date"]);
-                results_item.release_time = Convert.ToDateTime(dr["time"]).ToString("HH:mm");
+                // Updated records take the date and time the user entered in the grid; a cell left
+                // empty keeps the stored value. Only hours and minutes of the time survive, for
+                // example 09:30.
+                if (dr["date"] != DBNull.Value)
+                    results_item.release_date = Convert.ToDateTime(dr["date"]);
+                if (dr["time"] != DBNull.Value)
+                    results_item.release_time = Convert.ToDateTime(dr["time"]).ToString("HH:mm");
             }
 
             try
@@ -380,7 +388,7 @@ namespace SolvoRio.BRINENOPortSys.Export
 
         /// <summary>
         /// For one grid row, this writes the release record and then frees the yard slot. The slot
-        /// is cleared only after the release record step has run.
+        /// is cleared only after the release record is saved; the result is false if either fails.
         /// </summary>
         private bool RecordChecking(DataRow dr)
         {
@@ -395,22 +403,26 @@ namespace SolvoRio.BRINENOPortSys.Export
                 // A release record is keyed on ship call, refno and container number. The first
                 // save inserts it and any later save updates the same record in place.
                 if (rec == null)
-                    InsertYardContainer(dr);
+                    blnIsConnect = InsertYardContainer(dr);
                 else
-                    UpdateYardContainer(dr);
+                    blnIsConnect = UpdateYardContainer(dr);
+
+                if (!blnIsConnect)
+                    return blnIsConnect;
 
                 // The yard slot is matched on ship call and container number only, not on refno.
                 var rec2 = Export_ApplClass.FindUnique<locationCY>(Field => Field.scn == butSCNno.EditValue.ToString() 
                     && Field.containerno == dr["containerno"].ToString());
 
                 if (rec2 != null)
-                    UpdateLocationCY(dr);
+                    blnIsConnect = UpdateLocationCY(dr);
                 else
                     return blnIsConnect;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "ERROR");
+                blnIsConnect = false;
             }
 
             return blnIsConnect;

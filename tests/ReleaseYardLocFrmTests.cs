@@ -63,14 +63,36 @@ namespace Export.Tests
             var grid = Ui.Get<GridControl>(form, "dbGrid");
             Ui.Type(grid, 0, "date", "25/12/2026");
             Ui.Type(grid, 0, "time", "09:30");
-            var messages = Ui.Run(update.PerformClick);
 
-            // C2 has no date or time: its error is shown and it is skipped.
-            Assert.Equal(2, messages.Count);
-            Assert.Equal("Data Succesfully Save!", messages[1]);
+            // C2's empty date and time keep the stored ones.
+            Assert.Equal(new[] { "Data Succesfully Save!" }, Ui.Run(update.PerformClick));
             Assert.Equal("2026-12-25 09:30", Ui.Scalar("SELECT CONCAT(DATE_FORMAT(release_date, '%Y-%m-%d'), ' ', release_time) FROM ReleaseYardContainer WHERE containerno = 'C1'"));
             Assert.Equal(DateTime.Today, ((DateTime)Ui.Scalar("SELECT release_date FROM ReleaseYardContainer WHERE containerno = 'C2'")).Date);
             Assert.Equal(2L, Ui.Scalar("SELECT COUNT(*) FROM ReleaseYardContainer"));
+            form.Close();
+        }
+
+        [Fact]
+        public void Update_stops_at_a_failed_release_record_and_keeps_its_slot()
+        {
+            Ui.Seed();
+            var form = Ui.Show<ReleaseYardLocFrm>();
+            var update = Ui.Get<SimpleButton>(form, "btnUpdate");
+            // Before Filter there is nothing to save.
+            Assert.Empty(Ui.Run(update.PerformClick));
+
+            Ui.PickShipCall(form, "butSCNno", "S1");
+            Ui.Get<SimpleButton>(form, "btnFilter").PerformClick();
+            Ui.Exec("ALTER TABLE ReleaseYardContainer ADD CONSTRAINT no_c2 CHECK (containerno <> 'C2')");
+            try
+            {
+                var messages = Ui.Run(update.PerformClick);
+                Assert.Single(messages);
+                Assert.Contains("no_c2", messages[0]);
+            }
+            finally { Ui.Exec("ALTER TABLE ReleaseYardContainer DROP CONSTRAINT no_c2"); }
+            Assert.Equal("A1|", Ui.Scalar("SELECT CONCAT_WS('|', location, containerno) FROM locationCY WHERE location = 'A1'"));
+            Assert.Equal("A2|C2", Ui.Scalar("SELECT CONCAT_WS('|', location, containerno) FROM locationCY WHERE location = 'A2'"));
             form.Close();
         }
     }
