@@ -9,15 +9,6 @@ namespace Export.Tests
 {
     public class ReleaseYardLocFrmTests
     {
-        private static ReleaseYardLocFrm Filtered()
-        {
-            Ui.Seed();
-            var form = Ui.Show<ReleaseYardLocFrm>();
-            Ui.PickShipCall(form, "butSCNno", "S1");
-            Ui.Get<SimpleButton>(form, "btnFilter").PerformClick();
-            return form;
-        }
-
         [Fact]
         public void Picking_a_ship_call_fills_the_header()
         {
@@ -39,7 +30,7 @@ namespace Export.Tests
         [Fact]
         public void Filter_lists_the_ship_calls_containers_not_loaded()
         {
-            var form = Filtered();
+            var form = Ui.Filtered<ReleaseYardLocFrm>("butSCNno");
             var grid = Ui.Get<GridControl>(form, "dbGrid");
 
             Assert.Equal(2, grid.RowCount);
@@ -52,7 +43,7 @@ namespace Export.Tests
         [Fact]
         public void Update_inserts_then_updates_release_records_and_frees_the_slots()
         {
-            var form = Filtered();
+            var form = Ui.Filtered<ReleaseYardLocFrm>("butSCNno");
             var update = Ui.Get<SimpleButton>(form, "btnUpdate");
 
             Assert.Equal(new[] { "Data Succesfully Save!" }, Ui.Run(update.PerformClick));

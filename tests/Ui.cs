@@ -101,6 +101,16 @@ namespace Export.Tests
             });
         }
 
+        /// <summary>Seeds the database, then shows the screen with ship call S1 picked and filtered.</summary>
+        public static T Filtered<T>(string buttonEdit) where T : Form, new()
+        {
+            Seed();
+            var form = Show<T>();
+            PickShipCall(form, buttonEdit, "S1");
+            ((Button)Get<Control>(form, "btnFilter")).PerformClick();
+            return form;
+        }
+
         /// <summary>Types text into a grid cell.</summary>
         public static void Type(DataGridView grid, int row, string field, string text)
         {

@@ -10,19 +10,10 @@ namespace Export.Tests
 {
     public class UpdateK2RegNoFormTests
     {
-        private static UpdateK2RegNo_Form Filtered()
-        {
-            Ui.Seed();
-            var form = Ui.Show<UpdateK2RegNo_Form>();
-            Ui.PickShipCall(form, "LookUpAccountNo", "S1");
-            Ui.Get<SimpleButton>(form, "btnFilter").PerformClick();
-            return form;
-        }
-
         [Fact]
         public void Filter_lists_the_ship_calls_containers_with_a_select_box()
         {
-            var form = Filtered();
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
             var grid = Ui.Get<GridControl>(form, "dbGridSCN");
 
             Assert.Equal("OCEAN STAR", Ui.Get<TextEdit>(form, "hdrVessel").Text);
@@ -34,7 +25,7 @@ namespace Export.Tests
         [Fact]
         public void Update_saves_the_K2_number_of_the_ticked_rows()
         {
-            var form = Filtered();
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
             var update = Ui.Get<SimpleButton>(form, "AddButton");
             Assert.Equal(new[] { "Please select row for add custom reg no!" }, Ui.Run(update.PerformClick));
 
@@ -62,7 +53,7 @@ namespace Export.Tests
         [Fact]
         public void Save_writes_an_ISDDoc_from_the_gate_pass_of_each_row_with_a_K2_number()
         {
-            var form = Filtered();
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
             Ui.Type(Ui.Get<GridControl>(form, "dbGridSCN"), 1, "CustomK2No", "K2-200");
 
             Assert.Equal(new[] { "Records update successfully!" }, Ui.Run(() => Ui.Call(form, "SaveSCNButton_Click")));
