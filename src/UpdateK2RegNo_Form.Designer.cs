@@ -56,7 +56,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             this.hdrVoyage = new DevExpress.XtraEditors.TextEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
-            this.LookUpAccountNo = new DevExpress.XtraEditors.ButtonEdit();
+            this.butSCNno = new DevExpress.XtraEditors.ButtonEdit();
             this.AddButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.dbGridSCN)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridSCNListing)).BeginInit();
@@ -68,7 +68,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             ((System.ComponentModel.ISupportInitialize)(this.hdrETA.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hdrVessel.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hdrVoyage.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.LookUpAccountNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.butSCNno.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // SaveSCNButton
@@ -260,7 +260,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             this.groupControl1.Controls.Add(this.hdrVoyage);
             this.groupControl1.Controls.Add(this.labelControl8);
             this.groupControl1.Controls.Add(this.btnFilter);
-            this.groupControl1.Controls.Add(this.LookUpAccountNo);
+            this.groupControl1.Controls.Add(this.butSCNno);
             this.groupControl1.Location = new System.Drawing.Point(12, 12);
             this.groupControl1.Name = "groupControl1";
             this.groupControl1.Size = new System.Drawing.Size(975, 104);
@@ -365,16 +365,16 @@ namespace SolvoRio.BRINENOPortSys.Export
             this.btnFilter.Text = "Filter";
             this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
             // 
-            // LookUpAccountNo
+            // butSCNno
             // 
-            this.LookUpAccountNo.Location = new System.Drawing.Point(68, 27);
-            this.LookUpAccountNo.Name = "LookUpAccountNo";
-            this.LookUpAccountNo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.butSCNno.Location = new System.Drawing.Point(68, 27);
+            this.butSCNno.Name = "butSCNno";
+            this.butSCNno.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.LookUpAccountNo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-            this.LookUpAccountNo.Size = new System.Drawing.Size(129, 20);
-            this.LookUpAccountNo.TabIndex = 9;
-            this.LookUpAccountNo.Click += new System.EventHandler(this.LookUpAccountNo_Click);
+            this.butSCNno.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.butSCNno.Size = new System.Drawing.Size(129, 20);
+            this.butSCNno.TabIndex = 9;
+            this.butSCNno.Click += new System.EventHandler(this.butSCNno_Click);
             // 
             // AddButton
             // 
@@ -412,7 +412,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             ((System.ComponentModel.ISupportInitialize)(this.hdrETA.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hdrVessel.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hdrVoyage.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.LookUpAccountNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.butSCNno.Properties)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -444,7 +444,7 @@ namespace SolvoRio.BRINENOPortSys.Export
         private DevExpress.XtraEditors.TextEdit hdrVoyage;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.SimpleButton btnFilter;
-        private DevExpress.XtraEditors.ButtonEdit LookUpAccountNo;
+        private DevExpress.XtraEditors.ButtonEdit butSCNno;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckSelect;
         private DevExpress.XtraEditors.SimpleButton AddButton;

@@ -90,13 +90,13 @@ namespace SolvoRio.BRINENOPortSys.Export
         {
             DataTable dr = new DataTable();
             var SCN = "";
-            if (LookUpAccountNo.EditValue == null)
+            if (butSCNno.EditValue == null)
             {
                 SCN = "";
             }
             else
             {
-                SCN = LookUpAccountNo.EditValue.ToString();
+                SCN = butSCNno.EditValue.ToString();
 
             }
             var query = from export in exportDB.ExportItems
@@ -116,13 +116,13 @@ namespace SolvoRio.BRINENOPortSys.Export
             string SCN = "";
             DataTable dt = new DataTable();
              
-            if (LookUpAccountNo.EditValue == null)
+            if (butSCNno.EditValue == null)
             {
                 SCN = "";
             }
             else
             {
-                SCN = LookUpAccountNo.EditValue.ToString();
+                SCN = butSCNno.EditValue.ToString();
             }
             
             try
@@ -176,7 +176,7 @@ namespace SolvoRio.BRINENOPortSys.Export
                         hdrETA.Text = frmPopUp.GetEta;
                         hdrETD.Text = frmPopUp.GetEtd;
                         hdrVoyage.Text = frmPopUp.GetVoyno;
-                        LookUpAccountNo.Text = frmPopUp.GetCode;
+                        butSCNno.Text = frmPopUp.GetCode;
                         break;
                 }
             }
@@ -349,7 +349,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             LoadListingSCNGrid();
         }
 
-        private void LookUpAccountNo_Click(object sender, EventArgs e)
+        private void butSCNno_Click(object sender, EventArgs e)
         {
             LookUpFrm(0);
         }

@@ -13,7 +13,7 @@ namespace Export.Tests
         [Fact]
         public void Filter_lists_the_ship_calls_containers_with_a_select_box()
         {
-            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("butSCNno");
             var grid = Ui.Get<GridControl>(form, "dbGridSCN");
 
             Assert.Equal("OCEAN STAR", Ui.Get<TextEdit>(form, "hdrVessel").Text);
@@ -25,7 +25,7 @@ namespace Export.Tests
         [Fact]
         public void Update_saves_the_K2_number_of_the_ticked_rows()
         {
-            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("butSCNno");
             var update = Ui.Get<SimpleButton>(form, "AddButton");
             Assert.Equal(new[] { "Please select row for add custom reg no!" }, Ui.Run(update.PerformClick));
 
@@ -53,7 +53,7 @@ namespace Export.Tests
         [Fact]
         public void Save_writes_an_ISDDoc_from_the_gate_pass_of_each_row_with_a_K2_number()
         {
-            var form = Ui.Filtered<UpdateK2RegNo_Form>("LookUpAccountNo");
+            var form = Ui.Filtered<UpdateK2RegNo_Form>("butSCNno");
             Ui.Type(Ui.Get<GridControl>(form, "dbGridSCN"), 1, "CustomK2No", "K2-200");
 
             Assert.Equal(new[] { "Records update successfully!" }, Ui.Run(() => Ui.Call(form, "SaveSCNButton_Click")));
