@@ -2,7 +2,6 @@
 
 using System;
 using System.Data;
-using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -115,9 +114,8 @@ namespace SolvoRio.BRINENOPortSys.Export
         private void LookUpFrm(int nOption)
         {
             var form = new SolvoRio.BRINENOPortSys.Utilities.LookUpFrm();
-            var option = nOption;
 
-            switch (option)
+            switch (nOption)
             {
                 case 0:
                     form.ds = dsScn;
@@ -129,8 +127,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             form.ShowDialog(this);
             if (form.bSelected)
             {
-                option = nOption;
-                switch (option)
+                switch (nOption)
                 {
                     case 0: //SCN
                         hdrVessel.Text = form.GetName;
@@ -302,7 +299,6 @@ namespace SolvoRio.BRINENOPortSys.Export
             bool blnIsConnect = true;
             IQueryable<ReleaseYardContainer> results;
 
-            Table<ReleaseYardContainer> tbl = db.ReleaseYardContainers;
             results =
                 from UI in db.ReleaseYardContainers
                 where
@@ -348,7 +344,6 @@ namespace SolvoRio.BRINENOPortSys.Export
         {
             bool blnIsConnect = true;
             IQueryable<locationCY> results;
-            Table<locationCY> tbl = gatepassTables.locationCies;
 
             // Every slot row matching the ship call and container is cleared, not just the first
             // one found.

@@ -17,10 +17,6 @@ namespace SolvoRio.BRINENOPortSys.Export
 {
     public partial class UpdateK2RegNo_Form : DevExpress.XtraEditors.XtraForm
     {
-        /// <summary>
-        /// Not referenced by any of the methods in this form.
-        /// </summary>
-        private System.Linq.IQueryable query;  // Local query object
         private ISDDoc_BaseClass.EntityFields _isddocInfo;
 
         GatePass_LayerDataContext db = new GatePass_LayerDataContext(Export_TableInfo.KPCPORTSYS_DB);
@@ -141,7 +137,7 @@ namespace SolvoRio.BRINENOPortSys.Export
                 // "SELECT" column from being added, which would throw.
                 if (!DBDataSet.Tables["ExportItem"].Columns.Contains("SELECT"))
                 {
-                    DBDataSet.Tables["ExportItem"].Columns.Add(("SELECT"), typeof(bool));
+                    DBDataSet.Tables["ExportItem"].Columns.Add("SELECT", typeof(bool));
                 }
 
                 dbGridSCN.DataSource = DBDataSet.Tables["ExportItem"];
@@ -198,7 +194,6 @@ namespace SolvoRio.BRINENOPortSys.Export
             if (!DBDataSet.Tables.Contains("ExportItem"))
                 return;
 
-            int nCount = DBDataSet.Tables["ExportItem"].Rows.Count;
             int nRecCount = gridSCNListing.RowCount;
             int rowCnt;
 
@@ -296,8 +291,8 @@ namespace SolvoRio.BRINENOPortSys.Export
 
             foreach (var recset in ds)
             {
-                _isddocInfo.scn = _info.SCN.ToString().Trim();
-                _isddocInfo.containerno = _info.ContainerNo.ToString().Trim();
+                _isddocInfo.scn = _info.SCN.Trim();
+                _isddocInfo.containerno = _info.ContainerNo.Trim();
                 _isddocInfo.BookRefNo = RA_DBColumn<string>.FormatValue(recset.BookRefNo, "");
                 _isddocInfo.contAgent = RA_DBColumn<string>.FormatValue(recset.contAgent, "");
                 _isddocInfo.fa = RA_DBColumn<string>.FormatValue(recset.FA, "");
@@ -311,7 +306,7 @@ namespace SolvoRio.BRINENOPortSys.Export
                 // Timestamp to the second, 14 digits ("yyyyMMddHHmmss"). Two saves in the same
                 // second get the same isdno.
                 _isddocInfo.isdno = DateTime.Now.ToString("yyyyMMddHHmmss");
-                _isddocInfo.custregno = _info.CustomsK2No.ToString().Trim();
+                _isddocInfo.custregno = _info.CustomsK2No.Trim();
             }
 
         }
@@ -367,7 +362,7 @@ namespace SolvoRio.BRINENOPortSys.Export
 
             // Matches only rows whose check box is true. Unticked rows hold null or false, so they
             // are not picked.
-            var QRows = Para.Select(("SELECT='true'"));
+            var QRows = Para.Select("SELECT='true'");
 
             if (QRows.LongLength == 0)
             {
@@ -400,7 +395,7 @@ namespace SolvoRio.BRINENOPortSys.Export
             // Whatever mCusRegNo holds when the dialog closes is written into every ticked row.
             foreach (var row in QRows)
             {
-                row["CustomK2No"] = k2.mCusRegNo.ToString().Trim();
+                row["CustomK2No"] = k2.mCusRegNo.Trim();
             }
 
         }
