@@ -61,18 +61,18 @@ namespace SolvoRio.BRINENOPortSys.Export
         /// </summary>
         public void LoadTableMasterSCN()
         {
-            var dr = from m in refTables.master_scns
-                     select new
-                     {
-                         Code = m.internal_scn,
-                         Voyage = m.voy_no,
-                         Name = m.vsl_name,
-                         ETA = m.eta,
-                         ETD = m.etd
-                     };
+            var q = from m in refTables.master_scns
+                    select new
+                    {
+                        Code = m.internal_scn,
+                        Voyage = m.voy_no,
+                        Name = m.vsl_name,
+                        ETA = m.eta,
+                        ETD = m.etd
+                    };
 
-            if (dr.Count() > 0)
-                dt = ConvertDataTable.ToADOTable(dr, rec => new object[] { dr }, "master_scns");
+            if (q.Count() > 0)
+                dt = ConvertDataTable.ToADOTable(q, rec => new object[] { q }, "master_scns");
 
             dsScn.Tables.Add(dt);
 
@@ -84,7 +84,7 @@ namespace SolvoRio.BRINENOPortSys.Export
         /// </summary>
         public void LoadTableExportItem()
         {
-            DataTable dr = new DataTable();
+            DataTable dt = new DataTable();
             var SCN = "";
             if (butSCNno.EditValue == null)
             {
@@ -99,8 +99,8 @@ namespace SolvoRio.BRINENOPortSys.Export
                         where export.scn == SCN
                         select export;
             if (query.Count() > 0)
-                dr = ConvertDataTable.ToADOTable(query, rec => new object[] { query }, "ExportItem");
-            DBDataSet.Tables.Add(dr);
+                dt = ConvertDataTable.ToADOTable(query, rec => new object[] { query }, "ExportItem");
+            DBDataSet.Tables.Add(dt);
         }
 
         /// <summary>
